@@ -1,0 +1,11 @@
+namespace WCFClient.ServiceReferencePerSession
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://contracts.example/wcf/", ConfigurationName="ServiceReferencePerSession.IWCFService")]
+    public interface IWCFService
+    {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://contracts.example/wcf/IWCFService/SayHello", ReplyAction="http://contracts.example/wcf/IWCFService/SayHelloResponse")]
+        void SayHello();
+    }
+}

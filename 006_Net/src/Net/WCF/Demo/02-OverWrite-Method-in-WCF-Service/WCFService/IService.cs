@@ -1,0 +1,15 @@
+using System.ServiceModel;
+
+namespace WCFService
+{
+    [ServiceContract(Namespace = "http://www.blog.example/demo_author/")]
+    public interface IWCFOverLoadingService
+    {
+        [OperationContract(Name="SayHelloOverLoading1")]
+        string SayHelloOverLoading();
+        [OperationContract(Name = "SayHelloOverLoading2")]
+        string SayHelloOverLoading(string name);
+        [OperationContract(Name = "SayHelloOverLoading3")]
+        string SayHelloOverLoading(string firstName, string lastName);
+    }
+}
