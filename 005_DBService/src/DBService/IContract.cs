@@ -1,10 +1,27 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.ServiceModel.Web;
 
 namespace IContract
 {
+    [ServiceContract]
+    public interface IContract
+    {
+        [OperationContract]
+        [WebGet]
+        double Add(double x, double y);
+
+        [OperationContract]
+        [WebGet]
+        string Hello(string mes);
+
+        [OperationContract]
+        [WebGet]
+        IList<User> getlist();
+    }
+
     [ServiceKnownType(typeof(User))]
     [DataContractAttribute]
     [Serializable]
