@@ -26,7 +26,7 @@ namespace WCFClient
         //客户端以Single(实例化模式)调用服务
         public void WCFClientSingle()
         {
-            using (ServiceReferenceSingle.WCFServiceClient proxy = new ServiceReferenceSingle.WCFServiceClient())
+            using (WCFServiceSingleTon.WCFServiceSingleTonClient proxy = new WCFServiceSingleTon.WCFServiceSingleTonClient())
             {
                 Console.WriteLine(" WCFServiceSingleProxy calls at:{0} ...", DateTime.Now.ToLongTimeString());
                 proxy.SayHello();

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.ServiceModel;
 using System.ServiceModel.Description;
-using Constants;
 using System.ServiceModel.Web;
 
 namespace WCFService

@@ -23,11 +23,17 @@ namespace WCFHost
             if (serviceHostSingle.State != CommunicationState.Opening)
                 serviceHostSingle.Open();
             Console.WriteLine("WCFServiceSingleTon Host is runing! and state is {0}", serviceHostSingle.State);
+
+            ServiceHost serviceHostOverLoading = new ServiceHost(typeof(WCFService.WCFService));
+            if (serviceHostOverLoading.State != CommunicationState.Opening)
+                serviceHostOverLoading.Open();
+            Console.WriteLine("WCFServiceOverLoading Host is runing! and state is {0}", serviceHostOverLoading.State);
             Console.WriteLine("/***********************************************************************/");
             Console.Read();
             serviceHostPerCall.Close();
             serviceHostPerSession.Close();
             serviceHostSingle.Close();
+            serviceHostOverLoading.Close();
         }
     }
 }

@@ -29,11 +29,11 @@ namespace WCFClient.WCFServiceSingleTon {
 }
 
 namespace WCFClient.WCFServiceSingleTon {
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://contracts.example/sample_author/", ConfigurationName="WCFServiceSingleTon.IWCFService")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://contracts.example/wcf/", ConfigurationName="WCFServiceSingleTon.IWCFService")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     public interface IWCFService {
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://contracts.example/sample_author/IWCFService/SayHello", ReplyAction="http://contracts.example/sample_author/IWCFService/SayHelloResponse")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://contracts.example/wcf/IWCFService/SayHello", ReplyAction="http://contracts.example/wcf/IWCFService/SayHelloResponse")]
         void SayHello();
     }
 }

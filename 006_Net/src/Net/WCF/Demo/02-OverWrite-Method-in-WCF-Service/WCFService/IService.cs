@@ -2,7 +2,7 @@ using System.ServiceModel;
 
 namespace WCFService
 {
-    [ServiceContract(Namespace = "http://www.blog.example/demo_author/")]
+    [ServiceContract(Namespace = "http://www.service.example/")]
     public interface IWCFOverLoadingService
     {
         [OperationContract(Name="SayHelloOverLoading1")]
