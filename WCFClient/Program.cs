@@ -8,7 +8,7 @@ namespace WCFClient
         {
             WCFClientTest test = new WCFClientTest();
             test.WCFClientPerCall();
-            test.WCFClinetPerSession();
+            test.WCFClientPerSession();
             test.WCFClientSingle();
 
             using (ServiceOverLoadingHttp.WCFOverLoadingServiceClient proxy = new ServiceOverLoadingHttp.WCFOverLoadingServiceClient())

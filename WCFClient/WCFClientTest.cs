@@ -15,7 +15,7 @@ namespace WCFClient
             }
         }
         //客户端以PerSession(实例化模式)调用服务
-        public void WCFClinetPerSession()
+        public void WCFClientPerSession()
         {
             using (ServiceReferencePerSession.WCFServiceClient proxy = new ServiceReferencePerSession.WCFServiceClient())
             {
