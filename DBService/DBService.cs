@@ -30,8 +30,7 @@ namespace DBService
             dt.Rows.Add("joe", "20");
             dt.Rows.Add("ethan", "25");
             dt.Rows.Add("jane", "36");
-            IList<User> iclist = dt.ToList<User>();
-            return iclist;
+            return dt.ToList<User>();
         }
 
         
@@ -41,7 +40,7 @@ namespace DBService
     {
         public static IList<T> ToList<T>(this DataTable dt)
         {
-            List<T> t = new List<T>();
+            List<T> items = new List<T>();
             List<PropertyInfo> propertyList = new List<PropertyInfo>(typeof(T).GetProperties());
             foreach (DataRow dr in dt.Rows)
             {
@@ -58,9 +57,9 @@ namespace DBService
                         }
                     }
                 }
-                t.Add(obj);
+                items.Add(obj);
             }
-            return t;
+            return items;
         }
     }
 }
